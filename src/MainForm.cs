@@ -157,6 +157,7 @@ namespace KeyTracker
         {
             AboutKeyTrackerForm AboutKeyTrackerForm1 = new AboutKeyTrackerForm();
             AboutKeyTrackerForm1.ShowDialog();
+            AboutKeyTrackerForm1.Dispose();
         }
 
         private void editKeysButton_Click(object sender, System.EventArgs e)
@@ -164,6 +165,7 @@ namespace KeyTracker
             EditKeysForm EditKeysForm1 = new EditKeysForm(productComboBox.SelectedItem.ToString(),
                                           productComboBox.SelectedIndex, keyTrackerDatabase);
                                            EditKeysForm1.ShowDialog();
+            EditKeysForm1.Dispose();
             keysListBox.Items.Clear();
             // EditKeysForm edits through the shared database object, so the list is reread
             // afterwards. Keys are fetched by combo position, which relies on the combo items
@@ -200,6 +202,7 @@ namespace KeyTracker
         {
             EditProductsForm editProductsForm = new EditProductsForm(keyTrackerDatabase);
             editProductsForm.ShowDialog();
+            editProductsForm.Dispose();
             // The products dialog may add, rename or remove products, so the combo is rebuilt and
             // the key selection is dropped.
             UpdateData();
@@ -209,6 +212,7 @@ namespace KeyTracker
         {
             SettingsForm s = new SettingsForm();
             s.ShowDialog();
+            s.Dispose();
             // The checkbox is usable only when auto-connect is enabled in settings and a database
             // is open.
             if (Settings.Default.EnableDatabaseAutoConnect == true && keyTrackerDatabase.DBOpen == true)

@@ -1,0 +1,148 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using KeyTracker.Classes;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace KeyTracker.Tests
+{
+    /// <summary>
+    /// Each job of KeyTrackerDatabase as MainForm drives it, on files in a temporary folder.
+    /// </summary>
+    public class DatabaseTests
+    {
+        private readonly string folder = Directory.CreateDirectory(
+            Path.Combine(Path.GetTempPath(), "kt-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        private string PathOf(string name)
+        {
+            return Path.Combine(folder, name);
+        }
+
+        private static object Query(string file, string sql)
+        {
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + file))
+            {
+                connection.Open();
+                return new SQLiteCommand(sql, connection).ExecuteScalar();
+            }
+        }
+
+        private KeyTrackerDatabase NewDatabase(string name, params string[] products)
+        {
+            KeyTrackerDatabase db = new KeyTrackerDatabase();
+            db.NewDB(PathOf(name));
+            foreach (string product in products)
+                db.AddProduct(product);
+            return db;
+        }
+
+        [Fact]
+        public void NewDBStartsWithNoProducts()
+        {
+            KeyTrackerDatabase db = NewDatabase("new.ktdb");
+
+            Assert.True(db.DBOpen);
+            Assert.True(File.Exists(PathOf("new.ktdb")));
+            Assert.Empty(db.ProductRange);
+        }
+
+        [Fact]
+        public void ProductsComeInNameOrderAndDeletingOneDeletesItsKeys()
+        {
+            KeyTrackerDatabase db = NewDatabase("products.ktdb", "Office 2010", "Acrobat");
+            Assert.Equal(new object[] { "Acrobat", "Office 2010" }, db.ProductRange);
+            db.AddKey(0, "AAAA-1111");
+            db.AddKey(1, "OOOO-2222");
+
+            db.DeleteProduct(0);
+
+            Assert.Equal(new object[] { "Office 2010" }, db.ProductRange);
+            Assert.Equal(new object[] { "OOOO-2222" }, db.GetKeys(0));
+            Assert.Equal(1L, Query(PathOf("products.ktdb"), "select count(*) from key_rec"));
+        }
+
+        [Fact]
+        public void KeysAreAddedListedAndDeletedPerProduct()
+        {
+            KeyTrackerDatabase db = NewDatabase("keys.ktdb", "Acrobat", "Office 2010");
+            db.AddKey(1, "ABCDE-FGHIJ");
+            db.AddKey(1, "KLMNO-PQRST");
+
+            Assert.Empty(db.GetKeys(0));
+            Assert.Equal(new object[] { "ABCDE-FGHIJ", "KLMNO-PQRST" }, db.GetKeys(1));
+
+            db.DeleteKey(1, "ABCDE-FGHIJ");
+            Assert.Equal(new object[] { "KLMNO-PQRST" }, db.GetKeys(1));
+            Assert.True(db.ChangesHaveBeenMade);
+        }
+
+        [Fact]
+        public void ExportAllKeysWritesTxtAndCsv()
+        {
+            KeyTrackerDatabase db = NewDatabase("export.ktdb", "Office 2010", "Acrobat");
+            db.AddKey(1, "ABCDE-FGHIJ");
+
+            db.ExportAllKeys(PathOf("keys.txt"), (int)EXPORT_FORMATS.TXT);
+            db.ExportAllKeys(PathOf("keys.csv"), (int)EXPORT_FORMATS.CSV);
+
+            string[] txt = File.ReadAllLines(PathOf("keys.txt"));
+            Assert.Contains("Acrobat:", txt);
+            Assert.True(Array.IndexOf(txt, "ABCDE-FGHIJ") > Array.IndexOf(txt, "Office 2010:"));
+            string[] csv = File.ReadAllLines(PathOf("keys.csv"));
+            Assert.Contains("Office 2010,ABCDE-FGHIJ", csv);
+            Assert.DoesNotContain(csv, line => line.StartsWith("Acrobat"));
+        }
+
+        [Fact]
+        public void OpenDBAddsProductProcessToAnOlderFile()
+        {
+            string file = PathOf("old.ktdb");
+            SQLiteConnection.CreateFile(file);
+            Query(file, "create table key_rec (key_id integer primary key autoincrement unique, product_id integer, key_value text);"
+                + "create table product_rec (product_id integer primary key autoincrement unique, product_name text);"
+                + "insert into product_rec(product_name) values ('Acrobat');");
+
+            KeyTrackerDatabase db = new KeyTrackerDatabase();
+            db.OpenDB(file);
+
+            Assert.True(db.DBOpen);
+            Assert.Equal(new object[] { "Acrobat" }, db.ProductRange);
+            db.CloseDB(true);
+            Assert.Equal(1L, Query(file, "select count(*) from pragma_table_info('product_rec') where name = 'product_process'"));
+        }
+
+        [Fact]
+        public void ReplicatedCopyIsCommittedOrDroppedOnClose()
+        {
+            string file = PathOf("replicated.ktdb");
+            NewDatabase("replicated.ktdb").CloseDB(true);
+            string oldDirectory = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                KeyTrackerDatabase db = new KeyTrackerDatabase(true);
+                db.OpenDB(file);
+                db.AddProduct("Acrobat");
+                Assert.True(db.UsingReplicatedDatabase);
+                Assert.Equal(file, db.DBFileName);
+                Assert.Equal(0L, Query(file, "select count(*) from product_rec"));
+                db.CloseDB(true);
+                Assert.Equal(1L, Query(file, "select count(*) from product_rec"));
+                Assert.Empty(Directory.GetFiles(folder, "tempDB_*"));
+
+                db.OpenDB(file);
+                db.AddProduct("Office 2010");
+                db.CloseDB(false);
+                Assert.Equal(1L, Query(file, "select count(*) from product_rec"));
+                Assert.Empty(Directory.GetFiles(folder, "tempDB_*"));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = oldDirectory;
+            }
+        }
+    }
+}
