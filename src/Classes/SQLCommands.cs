@@ -6,8 +6,8 @@ namespace KeyTracker.Classes
 {
     /// <summary>
     /// Holds the SQL text for creating, upgrading and checking the two tables. The queues are built
-    /// once per instance and handed out directly, so dequeuing from one empties it for every other
-    /// caller of that instance.
+    /// once per instance and each caller gets its own copy, so dequeuing from one leaves them full
+    /// for the next caller of that instance.
     /// </summary>
     class SQLCommands
     {
@@ -43,17 +43,17 @@ namespace KeyTracker.Classes
 
         public Queue<String> CreateTableQueue
         {
-            get { return createTablesQueue; }
+            get { return new Queue<String>(createTablesQueue); }
         }
 
         public Queue<String> AlterTablesQueue
         {
-            get { return alterTablesQueue; }
+            get { return new Queue<string>(alterTablesQueue); }
         }
 
         public Queue<String> TestTablesQueue
         {
-            get { return testTablesQueue; }
+            get { return new Queue<string>(testTablesQueue); }
         }
 
         public String CreateKeyRecTable

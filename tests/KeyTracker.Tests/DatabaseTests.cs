@@ -144,5 +144,18 @@ namespace KeyTracker.Tests
                 Environment.CurrentDirectory = oldDirectory;
             }
         }
+
+        [Fact]
+        public void SecondNewDBOnTheSameObjectHasItsTables()
+        {
+            KeyTrackerDatabase db = NewDatabase("first.ktdb");
+            db.CloseDB(true);
+
+            db.NewDB(PathOf("second.ktdb"));
+
+            Assert.Equal(2L, Query(PathOf("second.ktdb"), "select count(*) from sqlite_master where type = 'table' and name like '%_rec'"));
+            db.AddProduct("Acrobat");
+            Assert.Equal(new object[] { "Acrobat" }, db.ProductRange);
+        }
     }
 }
