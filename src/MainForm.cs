@@ -63,7 +63,7 @@ namespace KeyTracker
                 OpenFileDialog1.CheckFileExists = true;
                 OpenFileDialog1.Multiselect = false;
                 OpenFileDialog1.Filter = @"KeyTracker Databases (*.ktdb)|*.ktdb";
-                OpenFileDialog1.ShowDialog();
+                if (OpenFileDialog1.ShowDialog() != DialogResult.OK) { return; }
                 keyTrackerDatabase.UseReplicatedDatabase = Settings.Default.UseRelplicatedDatabase;
                 keyTrackerDatabase.OpenDB(OpenFileDialog1.FileName);
             }
@@ -99,9 +99,12 @@ namespace KeyTracker
             SaveFileDialog1.ValidateNames = true;
             SaveFileDialog1.OverwritePrompt = true;
             SaveFileDialog1.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            SaveFileDialog1.ShowDialog();
-            keyTrackerDatabase.UseReplicatedDatabase = Settings.Default.UseRelplicatedDatabase;
-            keyTrackerDatabase.NewDB(SaveFileDialog1.FileName);
+            // A cancel creates nothing, but the UI is still updated for a database closed above.
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                keyTrackerDatabase.UseReplicatedDatabase = Settings.Default.UseRelplicatedDatabase;
+                keyTrackerDatabase.NewDB(SaveFileDialog1.FileName);
+            }
             UpdateData();
             UpdateUI();
         }
@@ -129,13 +132,13 @@ namespace KeyTracker
 
             if (SaveFileDialog1.FileName != "")
             {
-                // .txt is tested before .csv, so a name containing both is exported as format 0
-                // (text). Format 1 is CSV.
-                if (SaveFileDialog1.FileName.Contains(".txt") == true)
+                // The name's ending picks the format: .txt exports as format 0 (text), .csv as
+                // format 1 (CSV).
+                if (SaveFileDialog1.FileName.EndsWith(".txt") == true)
                 {
                     keyTrackerDatabase.ExportAllKeys(SaveFileDialog1.FileName, 0);
                 }
-                else if (SaveFileDialog1.FileName.Contains(".csv") == true)
+                else if (SaveFileDialog1.FileName.EndsWith(".csv") == true)
                 {
                     keyTrackerDatabase.ExportAllKeys(SaveFileDialog1.FileName, 1);
                 }

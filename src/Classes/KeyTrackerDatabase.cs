@@ -83,9 +83,7 @@ namespace KeyTracker.Classes
         {
             get 
             {
-                // Returns originalFileName whenever replication is requested, even before a copy
-                // is made, and then that is still empty.
-                if (useReplicatedDB)
+                if (usingReplicatedDB)
                     return originalFileName;
                 else
                     return fileName;
@@ -195,6 +193,7 @@ namespace KeyTracker.Classes
 
                         // Replicate the database
                         ReplicateDatabase();
+                        if (usingReplicatedDB == false) { return; }
 
                         // Reconnect using replicated database file
                         SQLiteConnectionStringBuilder rep_string = new SQLiteConnectionStringBuilder();
@@ -281,6 +280,7 @@ namespace KeyTracker.Classes
 
                             // Replicate the database
                             ReplicateDatabase();
+                            if (usingReplicatedDB == false) { return; }
 
                             // Reconnect using replicated database file
                             conn_string.DataSource = fileName;
@@ -296,8 +296,7 @@ namespace KeyTracker.Classes
                         MessageBox.Show("Database file is corrupt or incorrectly formatted! "
                             + "Database was not opened.", "Error opening database",
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        // The connection may stay open here; the next open creates a new one over
-                        // it.
+                        connection.Close();
                         dbOpened = false;
                     }
                 }
@@ -355,7 +354,6 @@ namespace KeyTracker.Classes
                     // execute and get results
                     SQLiteCommand command = new SQLiteCommand(connection);
                     command.CommandText = sqlCommand;
-                    // Reader is never closed; it is left for the garbage collector.
                     SQLiteDataReader reader = command.ExecuteReader();
 
                     // are there results for the given product
@@ -367,6 +365,7 @@ namespace KeyTracker.Classes
                             qKeys.Enqueue(reader.GetString(0));
                         }
                     }
+                    reader.Close();
 
                     // Load retObjects array with values
                     int qLength = qKeys.Count;
@@ -551,23 +550,28 @@ namespace KeyTracker.Classes
                 // open the file to write data
                 TextWriter fileOut = new StreamWriter(outFileNameAndPath);
 
-                // Export based on options
-                switch(exportFormat)
+                try
                 {
-                    case (int)EXPORT_FORMATS.TXT:
-                        ExportToTxt(fileOut);
-                        break;
-                    case (int)EXPORT_FORMATS.CSV:
-                        ExportToCsv(fileOut);
-                        break;
-                    // Any unknown format value falls back to text.
-                    default:
-                        ExportToTxt(fileOut);
-                        break;
+                    // Export based on options
+                    switch(exportFormat)
+                    {
+                        case (int)EXPORT_FORMATS.TXT:
+                            ExportToTxt(fileOut);
+                            break;
+                        case (int)EXPORT_FORMATS.CSV:
+                            ExportToCsv(fileOut);
+                            break;
+                        // Any unknown format value falls back to text.
+                        default:
+                            ExportToTxt(fileOut);
+                            break;
+                    }
                 }
-                
-                // close the output file
-                fileOut.Close();
+                finally
+                {
+                    // close the output file, even when writing failed
+                    fileOut.Close();
+                }
             }
         }
         #endregion
@@ -665,12 +669,9 @@ namespace KeyTracker.Classes
                 {
                     if (restoreFile)
                     {
-                        // delete the original file and copy the
-                        // one we updated to it instead.
-                        File.Delete(originalFileName);
-                        // Delete then copy: if the copy fails after the delete, ErrorExit runs,
-                        // the original is gone and the replica is left in place.
-                        File.Copy(fileName, originalFileName);
+                        // copy the one we updated over the original file;
+                        // if the copy fails, the original is left in place.
+                        File.Copy(fileName, originalFileName, true);
                     }
 
                     // delete replicated file

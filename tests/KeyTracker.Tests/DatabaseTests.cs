@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Windows.Forms;
 using KeyTracker.Classes;
 using Xunit;
 
@@ -28,6 +29,21 @@ namespace KeyTracker.Tests
                 connection.Open();
                 return new SQLiteCommand(sql, connection).ExecuteScalar();
             }
+        }
+
+        /// <summary>
+        /// Closes the error MessageBox that ErrorExit shows, from within its own modal loop.
+        /// </summary>
+        private static void CloseMessageBoxSoon()
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Dispose();
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+                    Application.OpenForms[i].Close();
+            };
+            timer.Start();
         }
 
         private KeyTrackerDatabase NewDatabase(string name, params string[] products)
@@ -138,6 +154,15 @@ namespace KeyTracker.Tests
                 db.CloseDB(false);
                 Assert.Equal(1L, Query(file, "select count(*) from product_rec"));
                 Assert.Empty(Directory.GetFiles(folder, "tempDB_*"));
+
+                // A commit whose copy back fails keeps the original file.
+                db.OpenDB(file);
+                db.AddProduct("Office 2010");
+                File.Delete(Directory.GetFiles(folder, "tempDB_*")[0]);
+                CloseMessageBoxSoon();
+                db.CloseDB(true);
+                Assert.True(File.Exists(file));
+                Assert.Equal(1L, Query(file, "select count(*) from product_rec"));
             }
             finally
             {
