@@ -158,7 +158,7 @@ namespace KeyTracker
             this.aboutStripMenuItem.Name = "aboutStripMenuItem";
             this.aboutStripMenuItem.Size = new System.Drawing.Size(52, 20);
             this.aboutStripMenuItem.Text = "About";
-            this.aboutStripMenuItem.Click += new System.EventHandler(this.helpToolStripMenuItem_Click);
+            this.aboutStripMenuItem.Click += new System.EventHandler(this.aboutStripMenuItem_Click);
             // 
             // productComboBox
             // 

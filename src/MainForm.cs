@@ -55,17 +55,17 @@ namespace KeyTracker
 
         private void connectionFileToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
+            OpenFileDialog openFileDialog = new OpenFileDialog();
 
             if (keyTrackerDatabase.DBOpen == false)
             {
-                OpenFileDialog1.Title = "Open existing Key Tracker database...";
-                OpenFileDialog1.CheckFileExists = true;
-                OpenFileDialog1.Multiselect = false;
-                OpenFileDialog1.Filter = @"KeyTracker Databases (*.ktdb)|*.ktdb";
-                if (OpenFileDialog1.ShowDialog() != DialogResult.OK) { return; }
+                openFileDialog.Title = "Open existing Key Tracker database...";
+                openFileDialog.CheckFileExists = true;
+                openFileDialog.Multiselect = false;
+                openFileDialog.Filter = @"KeyTracker Databases (*.ktdb)|*.ktdb";
+                if (openFileDialog.ShowDialog() != DialogResult.OK) { return; }
                 keyTrackerDatabase.UseReplicatedDatabase = Settings.Default.UseRelplicatedDatabase;
-                keyTrackerDatabase.OpenDB(OpenFileDialog1.FileName);
+                keyTrackerDatabase.OpenDB(openFileDialog.FileName);
             }
             else
             {
@@ -77,7 +77,7 @@ namespace KeyTracker
 
         private void newFileToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
 
             if (keyTrackerDatabase.DBOpen == true)
             {
@@ -93,17 +93,17 @@ namespace KeyTracker
                 else { return; }
             }
 
-            SaveFileDialog1.AddExtension = true;
-            SaveFileDialog1.Title = "Save New Key Tracker Database As...";
-            SaveFileDialog1.Filter = @"KeyTracker Databases (*.ktdb)|*.ktdb";
-            SaveFileDialog1.ValidateNames = true;
-            SaveFileDialog1.OverwritePrompt = true;
-            SaveFileDialog1.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            saveFileDialog.AddExtension = true;
+            saveFileDialog.Title = "Save New Key Tracker Database As...";
+            saveFileDialog.Filter = @"KeyTracker Databases (*.ktdb)|*.ktdb";
+            saveFileDialog.ValidateNames = true;
+            saveFileDialog.OverwritePrompt = true;
+            saveFileDialog.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             // A cancel creates nothing, but the UI is still updated for a database closed above.
-            if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 keyTrackerDatabase.UseReplicatedDatabase = Settings.Default.UseRelplicatedDatabase;
-                keyTrackerDatabase.NewDB(SaveFileDialog1.FileName);
+                keyTrackerDatabase.NewDB(saveFileDialog.FileName);
             }
             UpdateData();
             UpdateUI();
@@ -120,29 +120,29 @@ namespace KeyTracker
 
         private void exportKeysFileToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
 
-            SaveFileDialog1.AddExtension = true;
-            SaveFileDialog1.Title = @"Export to";
-            SaveFileDialog1.Filter = @"Text File (*.txt)|*.txt|Comma-Seperated Values (*.csv)|*.csv";
-            SaveFileDialog1.ValidateNames = true;
-            SaveFileDialog1.OverwritePrompt = true;
-            SaveFileDialog1.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            SaveFileDialog1.ShowDialog();
+            saveFileDialog.AddExtension = true;
+            saveFileDialog.Title = @"Export to";
+            saveFileDialog.Filter = @"Text File (*.txt)|*.txt|Comma-Seperated Values (*.csv)|*.csv";
+            saveFileDialog.ValidateNames = true;
+            saveFileDialog.OverwritePrompt = true;
+            saveFileDialog.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            saveFileDialog.ShowDialog();
 
-            if (SaveFileDialog1.FileName != "")
+            if (saveFileDialog.FileName != "")
             {
                 // The name's ending picks the format: .txt exports as format 0 (text), .csv as
                 // format 1 (CSV).
-                if (SaveFileDialog1.FileName.EndsWith(".txt") == true)
+                if (saveFileDialog.FileName.EndsWith(".txt") == true)
                 {
-                    keyTrackerDatabase.ExportAllKeys(SaveFileDialog1.FileName, 0);
+                    keyTrackerDatabase.ExportAllKeys(saveFileDialog.FileName, 0);
                 }
-                else if (SaveFileDialog1.FileName.EndsWith(".csv") == true)
+                else if (saveFileDialog.FileName.EndsWith(".csv") == true)
                 {
-                    keyTrackerDatabase.ExportAllKeys(SaveFileDialog1.FileName, 1);
+                    keyTrackerDatabase.ExportAllKeys(saveFileDialog.FileName, 1);
                 }
-                string prompt = "All product keys successfully exported to " + SaveFileDialog1.FileName + ".";
+                string prompt = "All product keys successfully exported to " + saveFileDialog.FileName + ".";
                 MessageBox.Show(prompt, @"Export All Keys", MessageBoxButtons.OK, MessageBoxIcon.None);
             }
         }
@@ -156,19 +156,19 @@ namespace KeyTracker
             System.Windows.Forms.Application.Exit();
         }
 
-        private void helpToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void aboutStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            AboutKeyTrackerForm AboutKeyTrackerForm1 = new AboutKeyTrackerForm();
-            AboutKeyTrackerForm1.ShowDialog();
-            AboutKeyTrackerForm1.Dispose();
+            AboutKeyTrackerForm aboutKeyTrackerForm = new AboutKeyTrackerForm();
+            aboutKeyTrackerForm.ShowDialog();
+            aboutKeyTrackerForm.Dispose();
         }
 
         private void editKeysButton_Click(object sender, System.EventArgs e)
         {
-            EditKeysForm EditKeysForm1 = new EditKeysForm(productComboBox.SelectedItem.ToString(),
+            EditKeysForm editKeysForm = new EditKeysForm(productComboBox.SelectedItem.ToString(),
                                           productComboBox.SelectedIndex, keyTrackerDatabase);
-                                           EditKeysForm1.ShowDialog();
-            EditKeysForm1.Dispose();
+            editKeysForm.ShowDialog();
+            editKeysForm.Dispose();
             keysListBox.Items.Clear();
             // EditKeysForm edits through the shared database object, so the list is reread
             // afterwards. Keys are fetched by combo position, which relies on the combo items
@@ -213,9 +213,9 @@ namespace KeyTracker
 
         private void settingsClientToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            SettingsForm s = new SettingsForm();
-            s.ShowDialog();
-            s.Dispose();
+            SettingsForm settingsForm = new SettingsForm();
+            settingsForm.ShowDialog();
+            settingsForm.Dispose();
             // The checkbox is usable only when auto-connect is enabled in settings and a database
             // is open.
             if (Settings.Default.EnableDatabaseAutoConnect == true && keyTrackerDatabase.DBOpen == true)

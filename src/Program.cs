@@ -20,7 +20,7 @@ namespace KeyTracker
             bool runFlag;
             // Named after the product so every instance shares one system-wide mutex; runFlag is
             // true only when this process created and owns it.
-            Mutex KeyTrackerMutex = new Mutex(true, Application.ProductName, out runFlag);
+            Mutex keyTrackerMutex = new Mutex(true, Application.ProductName, out runFlag);
 
             // run the program if it is valid
             if (runFlag)
@@ -28,7 +28,7 @@ namespace KeyTracker
                 Application.Run(new MainForm());
                 // Released on the same thread that created it, as a Mutex requires, once the main
                 // form closes.
-                KeyTrackerMutex.ReleaseMutex();
+                keyTrackerMutex.ReleaseMutex();
             }
             else
             {

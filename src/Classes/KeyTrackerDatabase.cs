@@ -310,7 +310,7 @@ namespace KeyTracker.Classes
         /// <summary>
         /// Method to close open DB file
         /// </summary>
-        public void CloseDB(bool SaveChangesIfReplicated)
+        public void CloseDB(bool saveChangesIfReplicated)
         {
             // When nothing is open, the replica step is skipped too, so a copy made by a failed
             // open is not removed here.
@@ -325,9 +325,9 @@ namespace KeyTracker.Classes
                 // clear collections
                 products.Clear();
                 
-                // SaveChangesIfReplicated indicates we want to overlay the changes
+                // saveChangesIfReplicated indicates we want to overlay the changes
                 // made to the replicated file onto the original file
-                RestoreReplicatedDatabase(SaveChangesIfReplicated);
+                RestoreReplicatedDatabase(saveChangesIfReplicated);
 
                 // changes saved above
                 changesMade = false;

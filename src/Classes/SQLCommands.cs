@@ -61,7 +61,7 @@ namespace KeyTracker.Classes
             get { return createKeyRec; }
         }
 
-        public String CreateProdKeyTable
+        public String CreateProdRecTable
         {
             get { return createProdRec; }
         }
