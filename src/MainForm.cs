@@ -1,12 +1,9 @@
 using System;
 using System.IO;
-using System.Windows;
 using System.Windows.Forms;
 using KeyTracker.Classes;
 using KeyTracker.Forms;
 using KeyTracker.Properties;
-using Clipboard = System.Windows.Forms.Clipboard;
-using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
 
 namespace KeyTracker
 {
@@ -132,15 +129,14 @@ namespace KeyTracker
 
             if (saveFileDialog.FileName != "")
             {
-                // The name's ending picks the format: .txt exports as format 0 (text), .csv as
-                // format 1 (CSV).
+                // The name's ending picks the format: .txt exports as text, .csv as CSV.
                 if (saveFileDialog.FileName.EndsWith(".txt") == true)
                 {
-                    keyTrackerDatabase.ExportAllKeys(saveFileDialog.FileName, 0);
+                    keyTrackerDatabase.ExportAllKeys(saveFileDialog.FileName, (int)EXPORT_FORMATS.TXT);
                 }
                 else if (saveFileDialog.FileName.EndsWith(".csv") == true)
                 {
-                    keyTrackerDatabase.ExportAllKeys(saveFileDialog.FileName, 1);
+                    keyTrackerDatabase.ExportAllKeys(saveFileDialog.FileName, (int)EXPORT_FORMATS.CSV);
                 }
                 string prompt = "All product keys successfully exported to " + saveFileDialog.FileName + ".";
                 MessageBox.Show(prompt, @"Export All Keys", MessageBoxButtons.OK, MessageBoxIcon.None);

@@ -747,7 +747,7 @@ namespace KeyTracker.Classes
             {
                 // write product name
                 fileOut.WriteLine(fileOut.NewLine);
-                fileOut.WriteLine(products[p].ProductName.ToString() + ":");
+                fileOut.WriteLine(products[p].ProductName + ":");
                 fileOut.WriteLine("------------------------------------------------------------");
 
                 // Grab keys from DB and export to file.
@@ -784,7 +784,7 @@ namespace KeyTracker.Classes
                 {
                     // Fields are not quoted, so a comma in a product name or key splits into extra
                     // columns.
-                    fileOut.WriteLine(products[p].ProductName.ToString() + "," + key);
+                    fileOut.WriteLine(products[p].ProductName + "," + key);
                 }
             }
         }
