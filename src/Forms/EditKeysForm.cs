@@ -120,7 +120,7 @@ namespace KeyTracker.Forms
             keyTextBox.Text = keyTextBox.Text.Replace("-", "");
 
             int keyLength = keyTextBox.Text.Length;
-            int step = 0, hyphenCount = 0, insertCount = 0;
+            int step = 0, hyphenCount = 0;
 
             // Add hyphens back into the key
             while (step < keyLength - ahSectionNumericUpDown.Value)
@@ -131,11 +131,10 @@ namespace KeyTracker.Forms
                 keyTextBox.Text = keyTextBox.Text.Insert(step + hyphenCount, "-");
 
                 hyphenCount++;
-                insertCount++;
             }
 
             // Assigning Text puts the caret at the start, so it is moved back to the end.
-            keyTextBox.SelectionStart = keyLength + insertCount + 1;
+            keyTextBox.SelectionStart = keyLength + hyphenCount + 1;
         }
 
         /// <summary>
